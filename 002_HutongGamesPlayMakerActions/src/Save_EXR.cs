@@ -35,6 +35,7 @@ namespace HutongGames.PlayMaker.Actions
             rendtexture.Apply();
             // EXR encoding with ZIP compression, which is lossless.
             var bytes = rendtexture.EncodeToEXR(Texture2D.EXRFlags.CompressZIP);
+            Object.Destroy(rendtexture);
 			 
              // WriteAllBytes creates the file or overwrites it, and the folder in the path must
              // already exist.

@@ -34,6 +34,7 @@ namespace HutongGames.PlayMaker.Actions
 
             rendtexture.Apply();
             var bytes = rendtexture.EncodeToPNG();
+            Object.Destroy(rendtexture);
 			 
              // This overwrites any existing file at the path, and the target folder must already
              // exist.

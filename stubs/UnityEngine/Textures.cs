@@ -84,7 +84,18 @@ namespace UnityEngine
 		public float[] pixels { get; private set; }
 	}
 
-	public class Texture2D
+	/// <summary>
+	/// An engine object that a script destroys when done with it. The stand-in's textures live in
+	/// managed memory, which the collector frees, so there is no native object to release.
+	/// </summary>
+	public class Object
+	{
+		public static void Destroy(Object obj)
+		{
+		}
+	}
+
+	public class Texture2D : Object
 	{
 		public enum EXRFlags
 		{
