@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
@@ -126,15 +127,25 @@ public class ActionTests
 	}
 
 	[Fact]
-	public void StringToFloatParsesAndRejectsMalformedText()
+	public void StringToFloatReadsAPeriodInAnyCultureAndFinishesOnOtherText()
 	{
 		StringToFloat action = Host.Prepare(new StringToFloat());
-		action.InputStringNumber.Value = 1.5f.ToString();
+		action.InputStringNumber.Value = "1.5";
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
 		action.OnEnter();
+		CultureInfo.CurrentCulture = culture;
 		Assert.Equal(1.5f, action.OutputFloatNumber.Value);
 
-		action.InputStringNumber.Value = "1.5 cd";
-		Assert.Throws<FormatException>(() => action.OnEnter());
+		foreach (string text in new[] { "", "1.5 cd" })
+		{
+			action = Host.Prepare(new StringToFloat());
+			action.OutputFloatNumber.Value = 7;
+			action.InputStringNumber.Value = text;
+			action.OnEnter();
+			Assert.Equal(7, action.OutputFloatNumber.Value);
+			Assert.True(action.Finished);
+		}
 	}
 
 	[Fact]

@@ -32,7 +32,11 @@ public class ExportTests
 			ActionTests.Float(action, "intensity_90_" + n.ToString("00")).Value = 1000 - n;
 		}
 		action.directoryPathString.Value = TempPath(".ies");
+		// A machine whose culture writes a decimal comma still writes the file with periods.
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
 		action.OnEnter();
+		CultureInfo.CurrentCulture = culture;
 
 		string[] lines = File.ReadAllLines(action.directoryPathString.Value);
 		File.Delete(action.directoryPathString.Value);
@@ -40,7 +44,7 @@ public class ExportTests
 			"1 1200 1 91 2 1 2 0.075 0.075 0.000", "1.0 1.0 40", "" }, lines.Take(8));
 		Assert.Equal(Enumerable.Range(0, 91).Select(n => n + ".0"), lines[8].Split(' ', StringSplitOptions.RemoveEmptyEntries));
 		Assert.Equal("0.0 90.0 ", lines[9]);
-		Assert.Equal(Enumerable.Range(0, 91).Select(n => n + 0.5f), lines[10].Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(float.Parse));
+		Assert.Equal(Enumerable.Range(0, 91).Select(n => n + 0.5f), lines[10].Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(v => float.Parse(v, CultureInfo.InvariantCulture)));
 		Assert.Equal(Enumerable.Range(0, 91).Select(n => 1000f - n), lines[11].Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(float.Parse));
 		Assert.Equal(12, lines.Length);
 	}

@@ -4,6 +4,7 @@ using HutongGames.PlayMaker.Actions;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using System.IO;
+using System.Globalization;
 
 namespace HutongGames.PlayMaker.Actions
 {
@@ -471,6 +472,11 @@ namespace HutongGames.PlayMaker.Actions
 
 
 
+			   // Candela values are written with a period as decimal separator, as the format
+			   // asks, whatever the machine's culture.
+			   CultureInfo culture = CultureInfo.CurrentCulture;
+			   CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+
 			   // Values run from angle 0 to 90 in the same order as bc. Swapping or dropping a
 			   // field shifts every later value onto the wrong angle.
 			   string j = " " + intensity_00 + "  " + intensity_01 + "  " + intensity_02 + "  " + intensity_03 + "  " + intensity_04 + "  " + intensity_05 + "  " + intensity_06 + "  " + intensity_07 + "  " + intensity_08 + "  " + intensity_09 + "  " + intensity_10 + "  " + intensity_11 + "  " + intensity_12 + "  " + intensity_13 + "  " + intensity_14 + "  " + intensity_15 + "  " + intensity_16 + "  " + intensity_17 + "  " + intensity_18 + "  " + intensity_19 + "  " + intensity_20 + "  " + intensity_21 + "  " + intensity_22 + "  " + intensity_23 + "  " + intensity_24 + "  " + intensity_25 + "  " + intensity_26 + " " + intensity_27 + " " + intensity_28 + " " + intensity_29 + " " + intensity_30 + " " + intensity_31 + " " + intensity_32 + " " + intensity_33 + " " + intensity_34 + " " + intensity_35 + " " + intensity_36 + " " + intensity_37 + " " + intensity_38 + " " + intensity_39 + " " + intensity_40 + " " + intensity_41 + " " + intensity_42 + " " + intensity_43 + " " + intensity_44 + " " + intensity_45 + " " + intensity_46 + " " + intensity_47 + " " + intensity_48 + " " + intensity_49 + " " + intensity_50 + " " + intensity_51 + " " + intensity_52 + " " + intensity_53 + " " + intensity_54 + " " + intensity_55 + " " + intensity_56 + " " + intensity_57 + " " + intensity_58 + " " + intensity_59 + " " + intensity_60 + " " + intensity_61 + " " + intensity_62 + " " + intensity_63 + " " + intensity_64 + " " + intensity_65 + " " + intensity_66 + " " + intensity_67 + " " + intensity_68 + " " + intensity_69 + " " + intensity_70 + " " + intensity_71 + " " + intensity_72 + " " + intensity_73 + " " + intensity_74 + " " + intensity_75 + " " + intensity_76 + " " + intensity_77 + " " + intensity_78 + " " + intensity_79 + " " + intensity_80 + " " + intensity_81 + " " + intensity_82 + " " + intensity_83 + " " + intensity_84 + " " + intensity_85 + " " + intensity_86 + " " + intensity_87 + " " + intensity_88 + " " + intensity_89 + " " + intensity_90 + " ";
@@ -480,6 +486,7 @@ namespace HutongGames.PlayMaker.Actions
                             // This is the same layout as j, but for the 90° plane. It must also
                             // hold exactly 91 values.
                             string l = " " + intensity_90_00 + "  " + intensity_90_01 + "  " + intensity_90_02 + "  " + intensity_90_03 + "  " + intensity_90_04 + "  " + intensity_90_05 + "  " + intensity_90_06 + "  " + intensity_90_07 + "  " + intensity_90_08 + "  " + intensity_90_09 + "  " + intensity_90_10 + "  " + intensity_90_11 + "  " + intensity_90_12 + "  " + intensity_90_13 + "  " + intensity_90_14 + "  " + intensity_90_15 + "  " + intensity_90_16 + "  " + intensity_90_17 + "  " + intensity_90_18 + "  " + intensity_90_19 + "  " + intensity_90_20 + "  " + intensity_90_21 + "  " + intensity_90_22 + "  " + intensity_90_23 + "  " + intensity_90_24 + "  " + intensity_90_25 + "  " + intensity_90_26 + " " + intensity_90_27 + " " + intensity_90_28 + " " + intensity_90_29 + " " + intensity_90_30 + " " + intensity_90_31 + " " + intensity_90_32 + " " + intensity_90_33 + " " + intensity_90_34 + " " + intensity_90_35 + " " + intensity_90_36 + " " + intensity_90_37 + " " + intensity_90_38 + " " + intensity_90_39 + " " + intensity_90_40 + " " + intensity_90_41 + " " + intensity_90_42 + " " + intensity_90_43 + " " + intensity_90_44 + " " + intensity_90_45 + " " + intensity_90_46 + " " + intensity_90_47 + " " + intensity_90_48 + " " + intensity_90_49 + " " + intensity_90_50 + " " + intensity_90_51 + " " + intensity_90_52 + " " + intensity_90_53 + " " + intensity_90_54 + " " + intensity_90_55 + " " + intensity_90_56 + " " + intensity_90_57 + " " + intensity_90_58 + " " + intensity_90_59 + " " + intensity_90_60 + " " + intensity_90_61 + " " + intensity_90_62 + " " + intensity_90_63 + " " + intensity_90_64 + " " + intensity_90_65 + " " + intensity_90_66 + " " + intensity_90_67 + " " + intensity_90_68 + " " + intensity_90_69 + " " + intensity_90_70 + " " + intensity_90_71 + " " + intensity_90_72 + " " + intensity_90_73 + " " + intensity_90_74 + " " + intensity_90_75 + " " + intensity_90_76 + " " + intensity_90_77 + " " + intensity_90_78 + " " + intensity_90_79 + " " + intensity_90_80 + " " + intensity_90_81 + " " + intensity_90_82 + " " + intensity_90_83 + " " + intensity_90_84 + " " + intensity_90_85 + " " + intensity_90_86 + " " + intensity_90_87 + " " + intensity_90_88 + " " + intensity_90_89 + " " + intensity_90_90 + " ";
+			   CultureInfo.CurrentCulture = culture;
 
 
 

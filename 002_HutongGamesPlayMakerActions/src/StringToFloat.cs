@@ -1,3 +1,4 @@
+using System.Globalization;
 using HutongGames.PlayMaker;
 
 namespace HutongGames.PlayMaker.Actions
@@ -15,9 +16,13 @@ namespace HutongGames.PlayMaker.Actions
         public override void OnEnter() 
         {
 
-            // Uses the current culture and throws on empty, null or malformed text, so "1.5" may
-            // fail where the decimal separator is a comma.
-            OutputFloatNumber.Value = float.Parse(InputStringNumber.Value);
+            // Reads the number with a period as decimal separator on every machine; empty or
+            // malformed text leaves the output as it was, and the action still finishes.
+            float number;
+            if (float.TryParse(InputStringNumber.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+            {
+                OutputFloatNumber.Value = number;
+            }
             Finish();
 
 
